@@ -1,0 +1,12 @@
+using System;
+
+namespace HealthEntities
+{
+   public class PatientXunLianCount
+    {
+       public int OID { get; set; }
+       public Patient OwnerPatient;
+       public int Count;
+       public DateTime LastUpdate;
+    }
+}

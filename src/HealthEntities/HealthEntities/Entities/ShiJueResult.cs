@@ -1,0 +1,12 @@
+using System;
+
+namespace HealthEntities
+{
+    public class ShiJueResult
+    {
+        public int OID { get; set; }
+        public Patient OwnerPatient;
+        public string Result;
+        public DateTime LastUpdate;
+    }
+}
